@@ -801,9 +801,8 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        // Form.ActiveForm is the focused form and can be null if the application
-                        // is not active.
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6601 TOR 750-1160MHz";
+                        // The title is the main window's, which need not be the active form yet.
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6601 TOR 750-1160MHz";
                     }
 
                     // Saved state, if loaded, takes priority over these defaults.
@@ -871,7 +870,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6602 TOR 1550-2150MHz";
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6602 TOR 1550-2150MHz";
                     }
 
                     if (!script_enabled)
@@ -932,7 +931,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6603 TOR 2100-2600MHz";
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6603 TOR 2100-2600MHz";
                     }
 
                     if (!script_enabled)
@@ -991,7 +990,7 @@ namespace ADRF6x0x_customer_6p1p0
                 case "ADRF6604":
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6604 TOR 2500-2900MHz";
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6604 TOR 2500-2900MHz";
                     }
 
                     if (!script_enabled)
@@ -1051,7 +1050,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                     // ADRF6801, ADRF6806 and ADRF6655 always use these defaults, even if a saved
                     // state was loaded, and set the title without the command-line guard.
-                    System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6801 RxDemod 750-1150MHz";
+                    mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6801 RxDemod 750-1150MHz";
 
                     {
                         ref_input_freq = 38.4;                    // MHz
@@ -1103,7 +1102,7 @@ namespace ADRF6x0x_customer_6p1p0
                     break;
                 case "ADRF6806":
 
-                    System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6806 RxDMod 50-1050MHz";
+                    mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6806 RxDMod 50-1050MHz";
 
                     {
                         ref_input_freq = 38.4;                     // MHz
@@ -1134,7 +1133,7 @@ namespace ADRF6x0x_customer_6p1p0
                 case "ADRF6655":
                     // ADRF6655 relies on prefix "ADRF66", so it also follows the ADRF66 synth and
                     // register-5 paths, with its own exceptions.
-                    System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6655 Broadband Up/Down Mixer";
+                    mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6655 Broadband Up/Down Mixer";
 
                     ref_input_freq = 38.4;                    // MHz
                     in_mult = 1;                              // 0.25, 0.5, 1, 2
@@ -1167,7 +1166,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6701 TxMod 750-1160MHz";
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6701 TxMod 750-1160MHz";
                     }
 
                     if (!script_enabled)
@@ -1228,7 +1227,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6702 TxMod 1550-2150MHz";
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6702 TxMod 1550-2150MHz";
                     }
 
                     if (!script_enabled)
@@ -1289,7 +1288,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6703 TxMod 2100-2600MHz";
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6703 TxMod 2100-2600MHz";
                     }
 
                     if (!script_enabled)
@@ -1347,7 +1346,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (Program.arggs.Length == 0)                 //for use in USB mode only
                     {
-                        System.Windows.Forms.Form.ActiveForm.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6704 TxMod 2500-2900MHz";
+                        mymainform.Text = "Example Semiconductor ADRF6x0x " + window_title + " v6.1.0 - " + "ADRF6704 TxMod 2500-2900MHz";
                     }
 
                     if (!script_enabled)
