@@ -336,6 +336,7 @@ namespace ADRF6x0x_customer_6p1p0
 
         static void check_lo_out_enabled_Click(Object sender, EventArgs e)
         {
+            mymainform.Toggle_LO_Output_Driver.Checked = mysynthform.check_lo_out_enabled.Checked;
             if (mysynthform.check_lo_out_enabled.Checked == true)
             {
                 mysynthform.check_lo_out_enabled.Text = "LO Output Driver Enabled";
@@ -366,6 +367,7 @@ namespace ADRF6x0x_customer_6p1p0
         /// </summary>
         static void checkBox_lo_source_Click(Object sender, EventArgs e)
         {
+            mymainform.Toggle_Mixer_LO_Source.Checked = !mysynthform.checkBox_lo_source.Checked;
             if (mysynthform.checkBox_lo_source.Checked)
             {
                 ext_lo_en = 0;
@@ -772,6 +774,7 @@ namespace ADRF6x0x_customer_6p1p0
                 mysynthform.radioButton_lo_out_div2.Checked = true;
                 mysynthform.check_lo_out_enabled.Text = "LO Output Driver Disabled";
                 mysynthform.check_lo_out_enabled.BackColor = System.Drawing.Color.Red;
+                mysynthform.check_lo_out_enabled.Checked = false;
 
                 mymainform.label13.Visible = true;
                 mymainform.comboBox_ext_vco_en.Visible = true;
@@ -3037,6 +3040,7 @@ namespace ADRF6x0x_customer_6p1p0
         /// </summary>
         static void Toggle_LO_Output_Driver_Click(Object sender, EventArgs e)
         {
+            mysynthform.check_lo_out_enabled.Checked = mymainform.Toggle_LO_Output_Driver.Checked;
         if (mymainform.Toggle_LO_Output_Driver.Checked)
             {
                 mymainform.Toggle_LO_Output_Driver.Text = "LO Output Driver Enabled";
@@ -3060,6 +3064,7 @@ namespace ADRF6x0x_customer_6p1p0
         }
         static void Toggle_Mixer_LO_Source_Click(Object sender, EventArgs e)
         {
+            mysynthform.checkBox_lo_source.Checked = !mymainform.Toggle_Mixer_LO_Source.Checked;
             if (mymainform.Toggle_Mixer_LO_Source.Checked)
             {
                 mymainform.Toggle_Mixer_LO_Source.Text = "Mixer LO Source - External LO";
