@@ -2300,7 +2300,7 @@ namespace ADRF6x0x_customer_6p1p0
             mymainform.label_r5_8.Text = String.Format("{0:x6}", r5_hex_val);
         }
         /// <summary>
-        /// Register 6 display: CP, 3.3 V LDO, VCO LDO and VCO enables, 6-bit VCO amplitude, band
+        /// Register 6 display: CP, 3.3 V LDO, VCO LDO and VCO enables, VCO switch, 6-bit VCO amplitude, band
         /// select source and 6-bit SPI band.
         /// </summary>
         static void calc_reg_6()
@@ -2338,7 +2338,7 @@ namespace ADRF6x0x_customer_6p1p0
             {
                 mymainform.label_r6_2.Text = mymainform.label_r6_2.Text + "1";
             }
-            if (vco_bs_sw == 0)
+            if (vco_sw == 0)
             {
                 mymainform.label_r6_2.Text = mymainform.label_r6_2.Text + "0";
             }
@@ -3316,9 +3316,6 @@ namespace ADRF6x0x_customer_6p1p0
             mysynthform.label_reg6_update.BackColor = System.Drawing.Color.Orange;
             calc_reg_all();
         }
-        /// <summary>
-        /// Both this combo and comboBox_vco_sw_ctrl write vco_bs_sw; the last one changed wins.
-        /// </summary>
         static void comboBox_band_vco_src_SelectedIndexChanged(Object sender, EventArgs e)
         {
             if (mymainform.comboBox_band_vco_bs_src.SelectedIndex == 0)
@@ -3455,11 +3452,11 @@ namespace ADRF6x0x_customer_6p1p0
         {
             if (mymainform.comboBox_vco_sw_ctrl.SelectedIndex == 0)
             {
-                vco_bs_sw = 0;
+                vco_sw = 0;
             }
             else
             {
-                vco_bs_sw = 1;
+                vco_sw = 1;
             }
             if (r6p5_initiated)
             {
