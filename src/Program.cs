@@ -3580,11 +3580,11 @@ namespace ADRF6x0x_customer_6p1p0
             ushort index_num = 0;
 
 
-            reg_num = (ushort)(pfd_phs_off_mult * (Math.Pow(2, 12)) + cp_imult * Math.Pow(2, 10) + cp_ctrl_src * Math.Pow(2, 9) + cp_ctrl * Math.Pow(2, 7)
+            reg_num = (ushort)((pfd_phs_off_mult & 15) * (Math.Pow(2, 12)) + cp_imult * Math.Pow(2, 10) + cp_ctrl_src * Math.Pow(2, 9) + cp_ctrl * Math.Pow(2, 7)
                 + div_path_edge * Math.Pow(2, 6) + ref_path_edge * Math.Pow(2, 5) + pfd_anti_bl_delay * Math.Pow(2, 3));
             // Index holds the upper field bits: mux select at bit 5, reference path at bit 3, CP
-            // reference source at bit 2, polarity at bit 1.
-            index_num = (ushort)(ref_out_mux_sel * Math.Pow(2, 5) + ref_in_path * Math.Pow(2, 3) + cp_iref_src * Math.Pow(2, 2) + pfd_phs_off_pol * Math.Pow(2, 1));
+            // reference source at bit 2, polarity at bit 1, phase-offset multiple bit 4 at bit 0.
+            index_num = (ushort)(ref_out_mux_sel * Math.Pow(2, 5) + ref_in_path * Math.Pow(2, 3) + cp_iref_src * Math.Pow(2, 2) + pfd_phs_off_pol * Math.Pow(2, 1) + (pfd_phs_off_mult >> 4));
             reg_num = (ushort)(reg_num + 4);
 
             if (usb_connected)
