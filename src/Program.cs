@@ -2949,7 +2949,7 @@ namespace ADRF6x0x_customer_6p1p0
 
 
         /// <summary>
-        /// Looks for "&lt;device&gt;_base_state.txt" in .\device_save_states under the current
+        /// Looks for "&lt;device&gt;_base_state.txt" in device_save_states under the current
         /// directory. Returns false if the folder or file is absent. A file with too few lines or
         /// non-numeric values throws.
         /// </summary>
@@ -2959,18 +2959,18 @@ namespace ADRF6x0x_customer_6p1p0
             string[] my_strlines = null;
 
             bool is_script_enabled = false;
-            Console.WriteLine("the current directory is " + Directory.GetCurrentDirectory() + "\\device_save_states");
-            if (!Directory.Exists(Directory.GetCurrentDirectory() + "\\device_save_states"))
+            Console.WriteLine("the current directory is " + Path.Combine(Directory.GetCurrentDirectory(), "device_save_states"));
+            if (!Directory.Exists(Path.Combine(Directory.GetCurrentDirectory(), "device_save_states")))
                 return is_script_enabled;
-            my_paths = Directory.GetFiles(Directory.GetCurrentDirectory() + "\\device_save_states", "*.txt");
+            my_paths = Directory.GetFiles(Path.Combine(Directory.GetCurrentDirectory(), "device_save_states"), "*.txt");
 
             Console.WriteLine("the number of .txt files in the dir is {0}", my_paths.Length);
             for (int i = 0; i < my_paths.Length; i++)
             {
                 Console.WriteLine(my_paths[i]);
-                Console.WriteLine(Directory.GetCurrentDirectory() + "\\device_save_states\\" + device + "_base_state.txt");
+                Console.WriteLine(Path.Combine(Directory.GetCurrentDirectory(), "device_save_states", device + "_base_state.txt"));
                 Console.WriteLine(" ");
-                if (my_paths[i] == Directory.GetCurrentDirectory() + "\\device_save_states\\" + device + "_base_state.txt")
+                if (my_paths[i] == Path.Combine(Directory.GetCurrentDirectory(), "device_save_states", device + "_base_state.txt"))
                 {
                     Console.WriteLine("the correct file is {0}", my_paths[i]);
                     my_strlines = System.IO.File.ReadAllLines(my_paths[i]);
