@@ -2300,8 +2300,8 @@ namespace ADRF6x0x_customer_6p1p0
             mymainform.label_r5_8.Text = String.Format("{0:x6}", r5_hex_val);
         }
         /// <summary>
-        /// Register 6 display: CP, 3.3 V LDO, VCO LDO and VCO enables, VCO switch, 6-bit VCO amplitude, band
-        /// select source and 6-bit SPI band.
+        /// Register 6 display: CP, 3.3 V LDO, VCO LDO and VCO enables, VCO switch, 6-bit VCO
+        /// amplitude, band select source and 6-bit SPI band.
         /// </summary>
         static void calc_reg_6()
         {
