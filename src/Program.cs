@@ -1235,7 +1235,8 @@ namespace ADRF6x0x_customer_6p1p0
 
                     if (!script_enabled)
                     {
-                        ref_input_freq = 38.4;                    // MHz
+                        if (Program.arggs.Length == 0)
+                            ref_input_freq = 38.4;                    // MHz
                         in_mult = 1;                              // 0.25, 0.5, 1, 2
                         pfd_freq = in_mult * ref_input_freq;      // MHz    
                         if (Program.arggs.Length == 0)
@@ -1266,8 +1267,8 @@ namespace ADRF6x0x_customer_6p1p0
                     System.Console.WriteLine(String.Format("2. the input multiplier is {0}", in_mult));
                     System.Console.WriteLine(String.Format("2. the VCO frequency is {0}", vco_freq));
 
-                    // 3880 / 2 = 1940 MHz. In command-line mode vco_freq = 2 x args[1], so lo_freq
-                    // becomes args[1].
+                    // 3880 / 2 = 1940 MHz. In command-line mode vco_freq = 2 x the LO argument, so
+                    // lo_freq becomes that argument.
                     lo_freq = vco_freq / 2;
                     md = 1536;
                     lo_out_min = 1550;
@@ -4183,8 +4184,8 @@ namespace ADRF6x0x_customer_6p1p0
                 myusbdevicelist_DeviceAttached(null, null);
             }
 
-            // Command line: args[0] = reference MHz, args[1] = LO MHz. The VCO is twice the LO, so
-            // ADRF6702 derives lo_freq = args[1]. All registers are sent, then the program exits
+            // Command line: [load] <reference MHz> <LO MHz>. The VCO is twice the LO, so ADRF6702
+            // derives lo_freq = the LO argument. All registers are sent, then the program exits
             // without showing a form.
             if (args.Length > 0)
             {
@@ -4192,8 +4193,11 @@ namespace ADRF6x0x_customer_6p1p0
                 // device must be set before init_device because load_device_states reads the
                 // field.
                 device = "ADRF6702";
-                ref_input_freq = Double.Parse(arggs[0]);
-                vco_freq = Double.Parse(arggs[1]) * 2;
+                // A leading "load" asks myusbdevicelist_DeviceAttached for the firmware; the two
+                // frequencies follow it.
+                int first = arggs[0] == "load" ? 1 : 0;
+                ref_input_freq = Double.Parse(arggs[first]);
+                vco_freq = Double.Parse(arggs[first + 1]) * 2;
                 init_device("ADRF6702");
                 // Set after init_device and before sending, so register 5 goes out with the LO
                 // output driver on.
