@@ -406,8 +406,8 @@ namespace ADRF6x0x_customer_6p1p0
         {
             mysynthform.label_pre_lo_divide.Text = "Divide by 3";
             lo_div2 = 0;
-            // lo_div1 = 2 is the only value above 1. Only the ADRF6655 branch of calc_reg_5
-            // encodes it, by adding a second bit.
+            // lo_div1 = 2 is the only value above 1; only ADRF6655 offers it, and its register 5
+            // sends lo_div1 - 1 (/2 = 0, /3 = 1) in bit 5.
             lo_div1 = 2;
             mysynthform.label_reg5_update.BackColor = System.Drawing.Color.Orange;
             mysynthform_Redraw(null, null);        //redraw the block diagram
@@ -2206,13 +2206,17 @@ namespace ADRF6x0x_customer_6p1p0
                 {
                     mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "1";
                 }
-                if (lo_div1 == 0)
+                // ADRF6655 has one divider bit, /2 = 0 and /3 = 1, added below in place of this one.
+                if (device != "ADRF6655")
                 {
-                    mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "0";
-                }
-                else
-                {
-                    mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "1";
+                    if (lo_div1 == 0)
+                    {
+                        mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "0";
+                    }
+                    else
+                    {
+                        mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "1";
+                    }
                 }
                 if (device == "ADRF6655")
                 {
@@ -3548,7 +3552,7 @@ namespace ADRF6x0x_customer_6p1p0
             if ((device.Contains("ADRF6655")))
             {
                 reg_num = (ushort)(cap_dac_iip3 * (Math.Pow(2, 8))
-                    + mod_bias_en * Math.Pow(2, 7) + pll_en * Math.Pow(2, 6) + lo_div1 * Math.Pow(2, 5)
+                    + mod_bias_en * Math.Pow(2, 7) + pll_en * Math.Pow(2, 6) + (lo_div1 - 1) * Math.Pow(2, 5)
                     + ext_lo_en * Math.Pow(2, 4) + lo_out_drv_en * (Math.Pow(2, 3)));
                 index_num = 0;
             }

@@ -81,6 +81,17 @@ namespace ADRF6x0x_customer_6p1p0.Tests
         }
 
         [Fact]
+        public void ADRF6655_pre_divider_is_register_5_bit_5_in_the_table_and_the_write()
+        {
+            program.Choose("ADRF6655");
+            int by_two = RunningProgram.Hex(main.label_r5_8.Text);
+            Assert.Equal(new[] { by_two }, RunningProgram.Words(program.Do(() => RunningProgram.Click(main.checkBox_r5))));
+            program.Do(() => RunningProgram.Click(synth.radioButton_div3));
+            Assert.Equal(by_two | 0x20, RunningProgram.Hex(main.label_r5_8.Text));
+            Assert.Equal(new[] { by_two | 0x20 }, RunningProgram.Words(program.Do(() => RunningProgram.Click(main.checkBox_r5))));
+        }
+
+        [Fact]
         public void Reference_frequency_and_multiplier_set_the_PFD_on_both_windows()
         {
             program.Choose("ADRF6702");
