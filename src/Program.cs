@@ -3502,12 +3502,13 @@ namespace ADRF6x0x_customer_6p1p0
             else if (device.Contains("ADRF66"))
                 reg_num = (ushort)(spare * Math.Pow(2, 3));
 
+            // Index bit n is word bit 16 + n: scan_en 23, ext_vco_en 22, mix_bias_en 21, as calc_reg_7 shows.
             if (device == "ADRF6806")
-                index_num = (ushort)(scan_en * Math.Pow(2, 8));
+                index_num = (ushort)(scan_en * Math.Pow(2, 7));
             else if (device.Contains("ADRF67") || device == "ADRF6801")
-                index_num = (ushort)(scan_en * Math.Pow(2, 8) + ext_vco_en * Math.Pow(2, 7));
+                index_num = (ushort)(scan_en * Math.Pow(2, 7) + ext_vco_en * Math.Pow(2, 6));
             else if (device.Contains("ADRF66"))
-                index_num = (ushort)(scan_en * Math.Pow(2, 8) + ext_vco_en * Math.Pow(2, 7) + mix_bias_en * Math.Pow(2, 6));
+                index_num = (ushort)(scan_en * Math.Pow(2, 7) + ext_vco_en * Math.Pow(2, 6) + mix_bias_en * Math.Pow(2, 5));
 
             // Address 7 in the low three bits.
             reg_num = (ushort)(reg_num + 7);

@@ -107,6 +107,7 @@ namespace ADRF6x0x_customer_6p1p0.Tests
             Field(6, () => main.comboBox_3p3V_ldo_en.SelectedIndex = 1, () => main.comboBox_3p3V_ldo_en.SelectedIndex = 0);
             Field(6, () => main.comboBox_cp_en.SelectedIndex = 1, () => main.comboBox_cp_en.SelectedIndex = 0);
             Field(6, () => main.comboBox_vco_sw_ctrl.SelectedIndex = 1, () => main.comboBox_vco_sw_ctrl.SelectedIndex = 0);
+            Field(7, () => main.comboBox_ext_vco_en.SelectedIndex = 1, () => main.comboBox_ext_vco_en.SelectedIndex = 0);
             program.Choose("ADRF6601");
             Field(5, () => RunningProgram.Type(main.textBox_cap_dac_iip3, "9"), () => RunningProgram.Type(main.textBox_cap_dac_iip3, "0"));
         }
