@@ -743,28 +743,40 @@ namespace ADRF6x0x_customer_6p1p0
         static void init_device(string new_device)                 //called when program first opens, and when radio buttons are manipulated
         {
             
-            // Reset toggle captions and optional register-7 controls to the modulator defaults;
-            // part cases below hide or relabel them.
+            // Reset the toggles (caption, colour and field) and optional register-7 controls to the
+            // modulator defaults; part cases below hide or relabel them.
             if (Program.arggs.Length == 0)
             {
                 mymainform.Toggle_LO_Output_Driver.Text = "LO Output Driver Disabled";
                 mymainform.Toggle_LO_Output_Driver.Checked = false;
+                mymainform.Toggle_LO_Output_Driver.BackColor = System.Drawing.Color.Red;
                 lo_out_drv_en = 0;
 
                 mymainform.Toggle_Mixer_LO_Source.Text = "Mixer LO Source - Internal VCO";
                 mymainform.Toggle_Mixer_LO_Source.Checked = false;
+                mymainform.Toggle_Mixer_LO_Source.BackColor = System.Drawing.Color.Red;
+                mysynthform.checkBox_lo_source.Checked = true;
+                ext_lo_en = 0;
 
                 mymainform.Toggle_Modulator_Bias_Enable.Text = "Modulator Bias Enabled";
                 mymainform.Toggle_Modulator_Bias_Enable.Checked = true;
+                mymainform.Toggle_Modulator_Bias_Enable.BackColor = System.Drawing.Color.LightGreen;
+                mod_bias_en = 1;
 
                 mymainform.Toggle_Divide_by_Two_in_LO_Chain_Enable.Text = "Div-by-2 in LO Output Chain Enabled";
                 mymainform.Toggle_Divide_by_Two_in_LO_Chain_Enable.Checked = true;
+                mymainform.Toggle_Divide_by_Two_in_LO_Chain_Enable.BackColor = System.Drawing.Color.LightGreen;
+                out_lo_div2 = 1;
 
                 mymainform.Toggle_RF_Output_Enable.Text = "RF Output Enabled";
                 mymainform.Toggle_RF_Output_Enable.Checked = true;
+                mymainform.Toggle_RF_Output_Enable.BackColor = System.Drawing.Color.LightGreen;
+                rf_out_en = 1;
 
                 mymainform.Toggle_pll_en.Text = "PLL Enabled";
                 mymainform.Toggle_pll_en.Checked = true;
+                mymainform.Toggle_pll_en.BackColor = System.Drawing.Color.LightGreen;
+                pll_en = 1;
 
                 mymainform.comboBox_current_ref_source.Text = "Internal(250uA)";
                 mymainform.comboBox_current_multiplier.Text = "x2";

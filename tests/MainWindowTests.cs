@@ -60,6 +60,22 @@ namespace ADRF6x0x_customer_6p1p0.Tests
             Toggle(main.Toggle_pll_en, 0x40, () => Assert.Equal(main.Toggle_pll_en.Checked ? Color.LightGreen : Color.FromArgb(255, 128, 128), synth.groupBox7.BackColor));
         }
 
+        [Fact]
+        public void Part_switch_returns_the_LO_path_toggles_and_their_register_5_bits_to_the_defaults()
+        {
+            program.Choose("ADRF6702");
+            int defaults = RunningProgram.Hex(main.label_r5_8.Text);
+            CheckBox[] toggles = { main.Toggle_LO_Output_Driver, main.Toggle_Mixer_LO_Source, main.Toggle_Modulator_Bias_Enable, main.Toggle_Divide_by_Two_in_LO_Chain_Enable, main.Toggle_RF_Output_Enable };
+            foreach (CheckBox toggle in toggles)
+            {
+                program.Do(() => RunningProgram.Click(toggle));
+            }
+            program.Do(() => main.device_menu_item_6702.PerformClick());
+            Assert.Equal(defaults, RunningProgram.Hex(main.label_r5_8.Text));
+            Assert.All(toggles, toggle => Assert.Equal(toggle.Checked ? Color.LightGreen : Color.Red, toggle.BackColor));
+            Assert.True(Program.mysynthform.checkBox_lo_source.Checked);
+        }
+
         private void Toggle(CheckBox toggle, int bit, Action twin_follows)
         {
             int before = RunningProgram.Hex(main.label_r5_8.Text);
