@@ -783,6 +783,7 @@ namespace ADRF6x0x_customer_6p1p0
 
                 mysynthform.groupBox7.BackColor = System.Drawing.Color.LightGreen;
                 mysynthform.ref_in_mux_radioButton2.Checked = true;
+                ref_in_path = 1;
                 mysynthform.radioButton_lo_out_div2.Checked = true;
                 mysynthform.check_lo_out_enabled.Text = "LO Output Driver Disabled";
                 mysynthform.check_lo_out_enabled.BackColor = System.Drawing.Color.Red;

@@ -103,6 +103,8 @@ namespace ADRF6x0x_customer_6p1p0.Tests
             program.Do(() => RunningProgram.Click(synth.ref_in_mux_radioButton4));
             Assert.Equal("10 MHz", main.label_pfd_frequency_display.Text);
             Assert.Equal(3, RunningProgram.Hex(main.label_r4_8.Text) >> 19 & 3);   // reference path 3
+            program.Choose("ADRF6702");
+            Assert.Equal(1, RunningProgram.Hex(main.label_r4_8.Text) >> 19 & 3);   // back to 1x with the part's defaults
         }
 
         [Fact]
