@@ -2219,7 +2219,7 @@ namespace ADRF6x0x_customer_6p1p0
                 {
                     mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "1";
                 }
-                // ADRF6655 has one divider bit, /2 = 0 and /3 = 1, added below in place of this one.
+                // ADRF6655 has one divider bit, /2 = 0 and /3 = 1, added in the else in place of this one.
                 if (device != "ADRF6655")
                 {
                     if (lo_div1 == 0)
@@ -2231,7 +2231,7 @@ namespace ADRF6x0x_customer_6p1p0
                         mymainform.label_r5_5.Text = mymainform.label_r5_5.Text + "1";
                     }
                 }
-                if (device == "ADRF6655")
+                else
                 {
                     if (lo_div1 == 1)
                     {
